@@ -14,7 +14,7 @@ public class EnableShadows : MonoBehaviour {
 
         Instance = this;
         // Overrides the inspector default with the saved choice.
-        isEnabled = PlayerPrefsX.GetBool("enabledShadows");
+        isEnabled = PlayerPrefsX.GetBool("enabledShadows", isEnabled);
 
 	}
 	

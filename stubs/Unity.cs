@@ -2,6 +2,6 @@
 namespace UnityEngine { public class MonoBehaviour { } public enum Color { red, green } }
 public class UILabel { public string text; public UnityEngine.Color color; }
 public static class PlayerPrefsX {
-    public static bool GetBool(string name) => System.IO.File.Exists(name) && bool.Parse(System.IO.File.ReadAllText(name));
+    public static bool GetBool(string name, bool defaultValue) => System.IO.File.Exists(name) ? bool.Parse(System.IO.File.ReadAllText(name)) : defaultValue;
     public static void SetBool(string name, bool value) => System.IO.File.WriteAllText(name, value.ToString());
 }
